@@ -1,0 +1,7 @@
+namespace FixtureControl.Interface.Enums
+{
+    public enum FixtureControlResult
+    {
+        Ok
+    }
+}

@@ -1,0 +1,6 @@
+namespace FixtureControl.Interface.Enums
+{
+    public enum Stamp
+    {
+    }
+}
